@@ -1,0 +1,13 @@
+using System;
+using MELVARA.Model;
+using TN.ComLib;
+
+namespace MELVARA.Business
+{
+    /// <summary>
+    /// Generic shell whose type parameter is named Object; everything comes from CommonHelper.
+    /// </summary>
+    public class ESHOP_ItemAttributeHelper<Object> : TN.ComLib.CommonHelper<Object>
+    {
+    }
+}

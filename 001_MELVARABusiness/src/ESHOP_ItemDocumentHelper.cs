@@ -1,0 +1,9 @@
+using TN.ComLib;
+using MELVARA.Model;
+
+namespace MELVARA.Business
+{
+    public class ESHOP_ItemDocumentHelper : CommonHelper<ESHOP_ITEMS_DOCUMENTS>
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+using TN.ComLib;
+using MELVARA.Model;
+
+namespace MELVARA.Business
+{
+    public class ESHOP_ItemTypeHelper<Object> : CommonHelper<Object>
+    {
+    }
+}
