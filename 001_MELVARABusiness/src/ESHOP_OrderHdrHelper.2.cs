@@ -321,10 +321,8 @@ namespace MELVARA.Business
                                         string[] arr = item.SPECIAL_NAME.Trim(new char[]{'|'}).Split('|');
                                         if (arr != null && arr.Length > 0)
                                         {
-                                            // The Resources.* keys are written into the HTML as
-                                            // plain literal text here; nothing in this method
-                                            // replaces them.
-                                            special_item += "<div>- Resources.EShop_Admin.LBL_ENGRAVING </div>";
+                                            // The labels come from the EShop_Admin resource.
+                                            special_item += "<div>- " + Resources.EShop_Admin.LBL_ENGRAVING + " </div>";
                                             for (int i = 0 ; i < arr.Length ; ++i)
                                             {
                                                 string[] fld = arr[i].Trim(new char[]{';'}).Split(';');
@@ -335,8 +333,8 @@ namespace MELVARA.Business
                                                     // since they apply to the whole item.
                                                     if (i == 0)
                                                     {
-                                                        if (fld.Length > 4) special_item += "<div>-- <span>Resources.EShop_Admin.LBL_COLOR:</span> <b>" + WebUtility.HtmlEncode(fld[4]) + "</b></div>";
-                                                        if (fld.Length > 2) special_item += "<div>-- <span>Resources.EShop_Admin.LBL_FONT:</span> <b>" + WebUtility.HtmlEncode(fld[2]) + "</b></div>";
+                                                        if (fld.Length > 4) special_item += "<div>-- <span>" + Resources.EShop_Admin.LBL_COLOR + ":</span> <b>" + WebUtility.HtmlEncode(fld[4]) + "</b></div>";
+                                                        if (fld.Length > 2) special_item += "<div>-- <span>" + Resources.EShop_Admin.LBL_FONT + ":</span> <b>" + WebUtility.HtmlEncode(fld[2]) + "</b></div>";
                                                     }
 
                                                     // Engraving text is HTML-encoded. Entries whose
@@ -345,10 +343,10 @@ namespace MELVARA.Business
                                                     if (fld.Length > 3)
                                                     {
                                                         string engraving = WebUtility.HtmlEncode(fld[3]);
-                                                        if(placeholder == "out_left") special_item += "<div>-- <span>Resources.EShop_Admin.LBL_EXTERNAL_LEFT:</span> <b>" + engraving + "</b></div>";
-                                                        else if(placeholder == "in_left") special_item += "<div>-- <span>Resources.EShop_Admin.LBL_INTERNAL_LEFT:</span> <b>" + engraving + "</b></div>";
-                                                        else if(placeholder == "in_right") special_item += "<div>-- <span>Resources.EShop_Admin.LBL_INTERNAL_RIGHT:</span> <b>" + engraving + "</b></div>";
-                                                        else if(placeholder == "out_right") special_item += "<div>-- <span>Resources.EShop_Admin.LBL_EXTERNAL_RIGHT:</span> <b>" + engraving + "</b></div>";
+                                                        if(placeholder == "out_left") special_item += "<div>-- <span>" + Resources.EShop_Admin.LBL_EXTERNAL_LEFT + ":</span> <b>" + engraving + "</b></div>";
+                                                        else if(placeholder == "in_left") special_item += "<div>-- <span>" + Resources.EShop_Admin.LBL_INTERNAL_LEFT + ":</span> <b>" + engraving + "</b></div>";
+                                                        else if(placeholder == "in_right") special_item += "<div>-- <span>" + Resources.EShop_Admin.LBL_INTERNAL_RIGHT + ":</span> <b>" + engraving + "</b></div>";
+                                                        else if(placeholder == "out_right") special_item += "<div>-- <span>" + Resources.EShop_Admin.LBL_EXTERNAL_RIGHT + ":</span> <b>" + engraving + "</b></div>";
                                                     }
                                                 }
                                             }
@@ -360,7 +358,7 @@ namespace MELVARA.Business
                                     // before it is joined to domain, so domain must end with '/'.
                                     if(! string.IsNullOrWhiteSpace(item.VALUE_STR_1) && ! string.IsNullOrWhiteSpace(domain))
                                     {
-                                        special_item += "<div>- <a href='" + WebUtility.HtmlEncode(domain + item.VALUE_STR_1.Trim('/')) + "'>Resources.EShop_Admin.LBL_EYE_IMAGE</a></div>";
+                                        special_item += "<div>- <a href='" + WebUtility.HtmlEncode(domain + item.VALUE_STR_1.Trim('/')) + "'>" + Resources.EShop_Admin.LBL_EYE_IMAGE + "</a></div>";
                                     }
 
                                     // This changes the caller's detail object: ITEM_NAME keeps the
