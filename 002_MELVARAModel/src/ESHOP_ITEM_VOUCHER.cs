@@ -83,9 +83,9 @@ namespace MELVARA.Model
         /// <summary>
         /// This makes a shallow memberwise copy, so every field is copied as it stands.
         /// </summary>
-        public MELVARA.Model.ESHOP_ITEMS Copy()
+        public MELVARA.Model.ESHOP_ITEM_VOUCHER Copy()
         {
-            return (MELVARA.Model.ESHOP_ITEMS)this.MemberwiseClone();
+            return (MELVARA.Model.ESHOP_ITEM_VOUCHER)this.MemberwiseClone();
         }
         #endregion
     }
