@@ -18,7 +18,7 @@ namespace TN.ComLib
         /// </summary>
         public static string ToString(decimal number, string language, int digits, bool showZeroDigit)
         {
-            string decimals = new string(showZeroDigit ? '0' : '#', Math.Max(digits, 0));
+            string decimals = new string(showZeroDigit ? '0' : '#', digits);
             return number.ToString("#,##0" + (decimals.Length > 0 ? "." + decimals : ""), Format(language));
         }
 

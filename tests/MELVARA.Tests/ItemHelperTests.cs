@@ -84,6 +84,8 @@ namespace MELVARA.Tests
             Item("S3", 200, "T1", "en");
             Item("S4", 400, "T2", "vi");
             Item("S5", 500, "T1", "vi");
+            Item("S6", 600, "T1", "vi");
+            Item("S7", 700, "T1", "vi");
 
             List<ESHOP_ITEMS> special = ESHOP_ItemHelper.GetSpecial(new ESHOP_ITEMSEACHCONDITION { ITEM_CODE = ";S4;S1;" });
             Assert.Equal(new[] { "S1", "S4" }, special.Select(i => i.ITEM_CODE).OrderBy(c => c));
@@ -91,7 +93,7 @@ namespace MELVARA.Tests
 
             // At most three of the same type, not those compared already, in the language or 'all', dearest first.
             DataSet compare = ESHOP_ItemHelper.GetItemsCompare("'S5'", "T1", "vi");
-            Assert.Equal(new[] { "S2", "S1" }, compare.Tables[0].Rows.Cast<DataRow>().Select(r => (string)r["ITEM_CODE"]));
+            Assert.Equal(new[] { "S7", "S6", "S2" }, compare.Tables[0].Rows.Cast<DataRow>().Select(r => (string)r["ITEM_CODE"]));
 
             Assert.Equal(new[] { "Item S1", "Item S2" }, ESHOP_ItemHelper.GetList("S1,S2,S3", "vi").Select(i => i.ITEM_NAME));
         }
