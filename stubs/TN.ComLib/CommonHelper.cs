@@ -239,6 +239,18 @@ namespace TN.ComLib
             return value.ToString().Split(separators).Select(s => s.Trim().Trim('\'', '"')).Where(s => s.Length > 0).ToArray();
         }
 
+        // The parameters of a list, for IN.
+        private static string InList(List<object> values, object value)
+        {
+            return String.Join(",", Items(value, false).Select(v => Param(values, v)));
+        }
+
+        // The column contains the words, joined by OR (any) or AND (all).
+        private static string Contains(List<object> values, string col, object value, string join)
+        {
+            return "(" + String.Join(join, Items(value, true).Select(v => col + " LIKE " + Param(values, "%" + v + "%"))) + ")";
+        }
+
         private static string Where(object condition, List<object> values)
         {
             if (condition == null) return "";
@@ -260,18 +272,18 @@ namespace TN.ComLib
                         break;
                     case "_IN":
                     case "_OR":
-                        terms.Add(col + " IN (" + String.Join(",", Items(value, false).Select(v => Param(values, v))) + ")");
+                        terms.Add(col + " IN (" + InList(values, value) + ")");
                         break;
                     case "_NOT":
-                        terms.Add("(" + col + " IS NULL OR " + col + " NOT IN (" + String.Join(",", Items(value, false).Select(v => Param(values, v))) + "))");
+                        terms.Add("(" + col + " IS NULL OR " + col + " NOT IN (" + InList(values, value) + "))");
                         break;
                     case "_MULTI_OR":
                     case "_OR_SEARCH":
-                        terms.Add("(" + String.Join(" OR ", Items(value, true).Select(v => col + " LIKE " + Param(values, "%" + v + "%"))) + ")");
+                        terms.Add(Contains(values, col, value, " OR "));
                         break;
                     case "_AND":
                     case "_AND_SEARCH":
-                        terms.Add("(" + String.Join(" AND ", Items(value, true).Select(v => col + " LIKE " + Param(values, "%" + v + "%"))) + ")");
+                        terms.Add(Contains(values, col, value, " AND "));
                         break;
                     case "_FR0":
                     case "_MORE_EQUAL":
