@@ -28,9 +28,9 @@ namespace MELVARA.Business
             bool isExist = ListItem.Any(x => x.ITEM_CODE == item.ITEM_CODE);
             if(isExist)
             {
-                // SingleOrDefault throws if AddToCartEx has put two lines with the same code in
-                // the cart.
-                ESHOP_ITEMSCART objItem = ListItem.Where(x => x.ITEM_CODE == item.ITEM_CODE).SingleOrDefault();
+                // When AddToCartEx has put several lines with the same code in the cart, the
+                // first one is used.
+                ESHOP_ITEMSCART objItem = ListItem.Where(x => x.ITEM_CODE == item.ITEM_CODE).FirstOrDefault();
                 if (objItem != null)
                 {
                     objItem.QUANTITY = objItem.QUANTITY + 1;
@@ -49,7 +49,7 @@ namespace MELVARA.Business
 
         public bool RemoveFromCart(string itemCode)
         {
-            ESHOP_ITEMSCART objItem = ListItem.Where(x => x.ITEM_CODE == itemCode).SingleOrDefault();
+            ESHOP_ITEMSCART objItem = ListItem.Where(x => x.ITEM_CODE == itemCode).FirstOrDefault();
             if (objItem != null)
             {
                 // An unknown code does nothing and still returns true.
@@ -61,7 +61,7 @@ namespace MELVARA.Business
 
         public bool UpdateQuantity(string itemCode, int intQuantity)
         {
-            ESHOP_ITEMSCART objItem = ListItem.Where(x => x.ITEM_CODE == itemCode).SingleOrDefault();
+            ESHOP_ITEMSCART objItem = ListItem.Where(x => x.ITEM_CODE == itemCode).FirstOrDefault();
             if (objItem != null)
             {
                 // The quantity is not checked, so zero or a negative value is stored and gives a

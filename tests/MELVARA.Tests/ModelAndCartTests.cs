@@ -67,12 +67,17 @@ namespace MELVARA.Tests
             cart.AddToCartEx(new ESHOP_ITEMSCART { ITEM_CODE = "B1", QUANTITY = 1, PRICE = 50, AMOUNT = 50 });
             Assert.Equal(3, cart.ListItem.Count);
             Assert.Equal(300, cart.GetTotal());
+            cart.AddToCart(new ESHOP_ITEMSCART { ITEM_CODE = "B1", QUANTITY = 1, PRICE = 50, AMOUNT = 50 });
+            cart.UpdateQuantity("B1", 3);
+            Assert.Equal((3, 150m, 50m), (cart.ListItem[1].QUANTITY, cart.ListItem[1].AMOUNT, cart.ListItem[2].AMOUNT));
+            cart.RemoveFromCart("B1");
+            Assert.Equal(250, cart.GetTotal());
 
             cart.AddToCart(new ESHOP_ITEMSCART { ITEM_CODE = "C1", QUANTITY = 1, PRICE = 30, AMOUNT = 30 });
             cart.UpdateQuantity("C1", 4);
-            Assert.Equal(120, cart.ListItem[3].AMOUNT);
+            Assert.Equal(120, cart.ListItem[2].AMOUNT);
             cart.RemoveFromCart("A1");
-            Assert.Equal(220, cart.GetTotal());
+            Assert.Equal(170, cart.GetTotal());
 
             cart.AddVoucher("V1", 10, "2");
             Assert.Equal(("V1", 10m, "2"), (cart.Voucher_code, cart.Voucher_value, cart.Voucher_type));
