@@ -27,10 +27,7 @@ namespace TN.ComLib
             get { return "[" + Activator.CreateInstance<T>().ToString() + "]"; }
         }
 
-        private static PropertyInfo[] Columns
-        {
-            get { return typeof(T).GetProperties(BindingFlags.Public | BindingFlags.Instance); }
-        }
+        private static readonly PropertyInfo[] Columns = typeof(T).GetProperties(BindingFlags.Public | BindingFlags.Instance);
 
         private static bool IsColumn(string name)
         {
