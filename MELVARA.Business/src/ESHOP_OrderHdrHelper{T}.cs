@@ -1,0 +1,9 @@
+using TN.ComLib;
+using MELVARA.Model;
+
+namespace MELVARA.Business
+{
+    public class ESHOP_OrderHdrHelper<T>: CommonHelper<ESHOP_ORDERSHDR>
+    {
+    }
+}
