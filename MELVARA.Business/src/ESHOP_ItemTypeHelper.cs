@@ -4,7 +4,7 @@ using MELVARA.Model;
 
 namespace MELVARA.Business
 {
-    public class ESHOP_ItemTypeHelper<Object> : CommonHelper<Object>
+    public class ESHOP_ItemTypeHelper<T> : CommonHelper<T>
     {
     }
 }

@@ -5,9 +5,9 @@ using TN.ComLib;
 namespace MELVARA.Business
 {
     /// <summary>
-    /// Generic shell whose type parameter is named Object; everything comes from CommonHelper.
+    /// Generic shell; everything comes from CommonHelper.
     /// </summary>
-    public class ItemAttributeDetailHelper<Object> : TN.ComLib.CommonHelper<Object>
+    public class ItemAttributeDetailHelper<T> : TN.ComLib.CommonHelper<T>
     {
     }
 }
