@@ -36,10 +36,7 @@ namespace MELVARA.Model
         private string              m_strOrderBy;
         private string              m_strOrderType;
 
-        /// <summary>
-        /// Although named with a str prefix, this field is a decimal behind INSURANCE_PRICE.
-        /// </summary>
-        private decimal                     m_strINSURANCE_PRICE;
+        private decimal                     m_dINSURANCE_PRICE;
         
 		#endregion
 
@@ -70,7 +67,7 @@ namespace MELVARA.Model
             m_strOrderType = "";
 
             // Starts at -1 like the other numeric filters.
-            m_strINSURANCE_PRICE = -1;
+            m_dINSURANCE_PRICE = -1;
             
 		}
 
@@ -178,8 +175,8 @@ namespace MELVARA.Model
 
         public decimal INSURANCE_PRICE
         {
-            set { m_strINSURANCE_PRICE = value; }
-            get { return m_strINSURANCE_PRICE; }
+            set { m_dINSURANCE_PRICE = value; }
+            get { return m_dINSURANCE_PRICE; }
         }
 
         /// <summary>

@@ -29,9 +29,8 @@ namespace MELVARA.Model
             this.m_dGIFTCART_VALUE = 0;
             this.m_nSTATUS = 0;
             this.m_strIMAGE = "";
-            // INSURANCE_PRICE is a decimal even though the field prefix suggests a string. It
-            // starts at 0 like the other amounts.
-            this.m_strINSURANCE_PRICE = 0;
+            // INSURANCE_PRICE starts at 0 like the other amounts.
+            this.m_dINSURANCE_PRICE = 0;
             // All five attribute ID slots and all five attribute name slots start as "". Code
             // reading a slot can then test for empty without first checking for null.
             this.m_strATTRIBUTE_ID = "";
@@ -68,7 +67,7 @@ namespace MELVARA.Model
         System.Decimal m_dGIFTCART_VALUE;
         System.Int32 m_nSTATUS;
         System.String m_strIMAGE;
-        System.Decimal m_strINSURANCE_PRICE;
+        System.Decimal m_dINSURANCE_PRICE;
         System.String m_strATTRIBUTE_ID;
         System.String m_strATTRIBUTE_ID_2;
         System.String m_strATTRIBUTE_ID_3;
@@ -197,8 +196,8 @@ namespace MELVARA.Model
         */
         public System.Decimal INSURANCE_PRICE
         {
-            get { return m_strINSURANCE_PRICE; }
-            set { m_strINSURANCE_PRICE = value; }
+            get { return m_dINSURANCE_PRICE; }
+            set { m_dINSURANCE_PRICE = value; }
         }
         /**
         * THUỘC TÍNH ATTRIBUTE_ID
