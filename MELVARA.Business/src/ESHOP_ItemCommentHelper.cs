@@ -49,9 +49,7 @@ namespace MELVARA.Business
 
         public static int GetTotalPages(ESHOP_ITEMCOMMENTSEACHCONDITION condition, int nItemsPerPage, ref int nTotalItems)
         {
-            int nTotalPages = 0;
-            nTotalPages = GetTotalPages(condition, Constants.STORED_PROC_GETLIST, nItemsPerPage, ref nTotalItems);
-            return nTotalPages;
+            return GetTotalPages(condition, Constants.STORED_PROC_GETLIST, nItemsPerPage, ref nTotalItems);
         }
 
         public static string Pagination(int nCurPage, int nTotalPages, string link)

@@ -137,9 +137,7 @@ namespace MELVARA.Business
 
         public static int GetTotalPages(ESHOP_ITEMSEACHCONDITION condition, int nItemsPerPage, ref int nTotalItems)
         {
-            int nTotalPages = 0;
-            nTotalPages = CommonHelper<ESHOP_ITEMS>.GetTotalPages(condition, Constants.STORED_PROC_GETLIST, nItemsPerPage, ref nTotalItems);
-            return nTotalPages;
+            return CommonHelper<ESHOP_ITEMS>.GetTotalPages(condition, Constants.STORED_PROC_GETLIST, nItemsPerPage, ref nTotalItems);
         }
 
         public static string Pagination(int nCurPage, int nTotalPages, string link)
