@@ -25,7 +25,7 @@ namespace MELVARA.Business
         {
             // Uses the "proGetList" procedure name, unlike GetOne, which passes only the
             // condition.
-            return TN.ComLib.CommonHelper<ESHOP_ORDERSHDR>.GetList(condition, "proGetList");
+            return TN.ComLib.CommonHelper<ESHOP_ORDERSHDR>.GetList(condition, Constants.STORED_PROC_GETLIST);
         }
 
         public static int Insert(ESHOP_ORDERSHDR orderHdr)
@@ -241,7 +241,7 @@ namespace MELVARA.Business
 
         public static List<ESHOP_ORDERSHDR> GetList(ESHOP_ORDERSHDRSEACHCONDITION condition, int nCurPage, int nItemPerPage)
         {
-            return TN.ComLib.CommonHelper<ESHOP_ORDERSHDR>.GetList(condition, "proGetList", nCurPage, nItemPerPage);
+            return TN.ComLib.CommonHelper<ESHOP_ORDERSHDR>.GetList(condition, Constants.STORED_PROC_GETLIST, nCurPage, nItemPerPage);
         }
 
         /// <summary>

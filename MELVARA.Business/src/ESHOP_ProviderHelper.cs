@@ -17,7 +17,7 @@ namespace MELVARA.Business
 
         public static List<ESHOP_PROVIDERS> GetList(ESHOP_PROVIDERSEACHCONDITION condition)
         {
-            return TN.ComLib.CommonHelper<ESHOP_PROVIDERS>.GetList(condition, "proGetList");
+            return TN.ComLib.CommonHelper<ESHOP_PROVIDERS>.GetList(condition, Constants.STORED_PROC_GETLIST);
         }
 
         public static int Insert(ESHOP_PROVIDERS pro)
