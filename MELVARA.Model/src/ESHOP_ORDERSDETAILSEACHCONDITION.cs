@@ -15,13 +15,12 @@ namespace MELVARA.Model
         {
             ID = -1;
             QUANTITY = -1;
-            PRICE = (Decimal)(-1);
-            AMOUNT = (Decimal)(-1);
+            PRICE = -1;
+            AMOUNT = -1;
             STATUS = -1;
-            INSURANCE_PRICE = (Decimal)(-1);
+            INSURANCE_PRICE = -1;
             SPECIAL_TYPE = -1;
             MANUFACTURE_ID = -1;
-            // SPECIAL_VALUE is Decimal; the int -1 converts to it implicitly.
             SPECIAL_VALUE = -1;
         }
         #region Properties

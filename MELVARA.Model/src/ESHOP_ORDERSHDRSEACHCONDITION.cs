@@ -15,12 +15,12 @@ namespace MELVARA.Model
         {
             ID = -1;
             SHIPING_METHOD_ID = -1;
-            AMOUNT = (Decimal)(-1);
-            ORDER_TAX = (Decimal)(-1);
-            SHIPING_FEE = (Decimal)(-1);
-            SHIPING_TAX = (Decimal)(-1);
-            COUPON_DISCOUNT = (Decimal)(-1);
-            ORDER_DISCOUNT = (Decimal)(-1);
+            AMOUNT = -1;
+            ORDER_TAX = -1;
+            SHIPING_FEE = -1;
+            SHIPING_TAX = -1;
+            COUPON_DISCOUNT = -1;
+            ORDER_DISCOUNT = -1;
             STATUS = -1;
             PAYMENT_METHOD_ID = -1;
         }
